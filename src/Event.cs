@@ -7,5 +7,5 @@ namespace RCEngineLib
     /// interface.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _IDataDiscTaskPxEvents_OnLoadDiscStartEventHandler([In] [MarshalAs(UnmanagedType.Interface)] FileContainerPx loadedContainer);
+    public delegate void _IDataDiscTaskPxEvents_OnLoadDiscEventHandler([In] [MarshalAs(UnmanagedType.Interface)] FileContainerPx loadedContainer);
 }

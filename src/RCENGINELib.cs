@@ -291,6 +291,10 @@ namespace RCEngineLib
 		public virtual extern void ClearItems();
 		[DispId(28), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void SwapItems(int indexA, int indexB);
+		public virtual extern event _IPlaylistTaskPxEvents_OnFileErrorEventHandler OnFileError;
+		public virtual extern event _IPlaylistTaskPxEvents_OnFileCheckProgressEventHandler OnFileCheckProgress;
+		public virtual extern event _IPlaylistTaskPxEvents_OnFileCheckStartEventHandler OnFileCheckStart;
+		public virtual extern event _IPlaylistTaskPxEvents_OnFileCheckEndEventHandler OnFileCheckEnd;
 	}
 
 	[Guid("522B7A7F-8A6B-4D5F-9FE7-CC74EFCE818E")]

@@ -64,6 +64,28 @@ namespace RCEngineLib
         [DispId(37)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public extern virtual void ClearBootable();
+
+        // Events
+
+        public virtual extern event _IDataDiscTaskPxEvents_OnFileErrorEventHandler OnFileError;
+        public virtual extern event _IDataDiscTaskPxEvents_OnFileCheckProgressEventHandler OnFileCheckProgress;
+        public virtual extern event _IDataDiscTaskPxEvents_OnFileCheckStartEventHandler OnFileCheckStart;
+        public virtual extern event _IDataDiscTaskPxEvents_OnFileCheckEndEventHandler OnFileCheckEnd;
+        public virtual extern event _IDataDiscTaskPxEvents_OnLoadDiscEventHandler OnLoadDisc;
+        public virtual extern event _IDataDiscTaskPxEvents_OnScanStartEventHandler OnScanStart;
+        public virtual extern event _IDataDiscTaskPxEvents_OnScanProgressEventHandler OnScanProgress;
+        public virtual extern event _IDataDiscTaskPxEvents_OnScanEndEventHandler OnScanEnd;
+        public virtual extern event _IDataDiscTaskPxEvents_OnDiscNeededCountEventHandler OnDiscNeededCount;
+        public virtual extern event _IDataDiscTaskPxEvents_OnCatalogFileCheckProgressEventHandler OnCatalogFileCheckProgress;
+        public virtual extern event _IDataDiscTaskPxEvents_OnCatalogFileErrorEventHandler OnCatalogFileError;
+        public virtual extern event _IDataDiscTaskPxEvents_OnInsertNextMediaEventHandler OnInsertNextMedia;
+        public virtual extern event _IDataDiscTaskPxEvents_OnCatalogFileStartEventHandler OnCatalogFileStart;
+        public virtual extern event _IDataDiscTaskPxEvents_OnCatalogFileEndEventHandler OnCatalogFileEnd;
+        public virtual extern event _IDataDiscTaskPxEvents_OnSaveToPathStartEventHandler OnSaveToPathStart;
+        public virtual extern event _IDataDiscTaskPxEvents_OnSaveToPathEndEventHandler OnSaveToPathEnd;
+        public virtual extern event _IDataDiscTaskPxEvents_OnSaveToPathProgressEventHandler OnSaveToPathProgress;
+        public virtual extern event _IDataDiscTaskPxEvents_OnSaveToPathReplaceEventHandler OnSaveToPathReplace;
+        public virtual extern event _IDataDiscTaskPxEvents_OnSaveToPathErrorEventHandler OnSaveToPathError;
     }
 
     /// <summary>
@@ -152,6 +174,18 @@ namespace RCEngineLib
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public extern virtual void cancel();
+
+        // Events
+
+        public virtual extern event _IDiscTaskPxEvents_OnInsertMediaEventHandler OnInsertMedia;
+        public virtual extern event _IDiscTaskPxEvents_OnStartEventHandler OnStart;
+        public virtual extern event _IDiscTaskPxEvents_OnCompleteEventHandler OnComplete;
+        public virtual extern event _IDiscTaskPxEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IDiscTaskPxEvents_OnProgressEventHandler OnProgress;
+        public virtual extern event _IDiscTaskPxEvents_OnEndEventHandler OnEnd;
+        public virtual extern event _IDiscTaskPxEvents_OnCancelledEventHandler OnCancelled;
+        public virtual extern event _IDiscTaskPxEvents_OnCheckMediaEventHandler OnCheckMedia;
+        public virtual extern event _IDiscTaskPxEvents_OnPreEndEventHandler OnPreEnd;
     }
 
     [Guid("13BB8D9C-FC35-49A6-B915-F2E64286ADB7")]
@@ -285,6 +319,19 @@ namespace RCEngineLib
         [DispId(26)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public extern virtual void Shutdown();
+
+        // Events
+
+        public virtual extern event _IEnginePxEvents_OnNewMediaEventHandler OnNewMedia;
+        public virtual extern event _IEnginePxEvents_OnNoMediaEventHandler OnNoMedia;
+        public virtual extern event _IEnginePxEvents_OnDriveNotAvailableEventHandler OnDriveNotAvailable;
+        public virtual extern event _IEnginePxEvents_OnDeviceChangeEventHandler OnDeviceChange;
+        public virtual extern event _IEnginePxEvents_OnRescannedForDrivesEventHandler OnRescannedForDrives;
+        public virtual extern event _IEnginePxEvents_OnRescanNeededEventHandler OnRescanNeeded;
+        public virtual extern event _IEnginePxEvents_OnReadingEventHandler OnReading;
+        public virtual extern event _IEnginePxEvents_OnCDInfoRetrievedEventHandler OnCDInfoRetrieved;
+        public virtual extern event _IEnginePxEvents_OnMatchedMultipleDiscsEventHandler OnMatchedMultipleDiscs;
+        public virtual extern event _IEnginePxEvents_OnNoMatchedDiscFoundEventHandler OnNoMatchedDiscFound;
     }
 
     [Guid("5442AA93-B609-4AE4-847D-B7F11A5A789C")]
@@ -315,6 +362,11 @@ namespace RCEngineLib
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public extern virtual bool CanEncode([In] EncoderType EncoderType);
+
+        // Events
+
+        public virtual extern event _IExtractTrackTaskPxEvents_OnFileReplaceEventHandler OnFileReplace;
+        public virtual extern event _IExtractTrackTaskPxEvents_OnExtractTrackStartEventHandler OnExtractTrackStart;
     }
 
     [Guid("8F0BEF8B-15F1-4987-A3C0-FF727A18B9A0")]
@@ -403,6 +455,10 @@ namespace RCEngineLib
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public extern virtual void AddFolderWithSourcePath([In] [MarshalAs(UnmanagedType.BStr)] string MediaPath, [In] [MarshalAs(UnmanagedType.BStr)] string SourcePath, [In] int attribs, [In] int timeLo, [In] int timeHi);
+
+        // Events
+
+        public virtual extern event _IFileContainerPxEvents_OnReplaceEventHandler OnReplace;
     }
 
     [Guid("C8F3D134-06DB-4785-85CC-45F7FA1FAB1F")]

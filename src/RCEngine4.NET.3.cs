@@ -6,7 +6,8 @@ namespace RCEngineLib
 
     /// <summary>
     /// The delegates are hidden from COM and only mirror the event signatures for managed
-    /// subscribers; each must match its interface method exactly, including out parameters.
+    /// subscribers; each must match its interface method, with the engine's ref values as out
+    /// parameters.
     /// </summary>
     [ComVisible(false)]
     public delegate void _IEnginePxEvents_OnCDInfoRetrievedEventHandler([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.DrivePx drive);
@@ -88,11 +89,11 @@ namespace RCEngineLib
     public interface _IExtractTrackTaskPxEvents
     {
         /// <summary>
-        /// The replacetype out value is what the engine reads back after the call, so a handler
-        /// must always assign it before returning.
+        /// The replacetype ref value is what the engine reads back after the call: a handler's
+        /// answer, or the engine's own value when no handler is attached.
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnFileReplace([In, MarshalAs(UnmanagedType.BStr)] string FilePath, [In] int numberOfCollisions, out RCEngineLib.ReplaceResultType replacetype);
+        void OnFileReplace([In, MarshalAs(UnmanagedType.BStr)] string FilePath, [In] int numberOfCollisions, ref RCEngineLib.ReplaceResultType replacetype);
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         void OnExtractTrackStart([In] int index);
     }
@@ -107,11 +108,11 @@ namespace RCEngineLib
     public interface _IFileContainerPxEvents
     {
         /// <summary>
-        /// Same out contract as OnFileReplace: result is returned to the engine, and multiFiles
+        /// Same ref contract as OnFileReplace: result is returned to the engine, and multiFiles
         /// tells whether this clash is one of several in a batch.
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnReplace([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx existingFile, [In, MarshalAs(UnmanagedType.BStr)] string SourcePath, [In] bool multiFiles, out RCEngineLib.ReplaceResultType result);
+        void OnReplace([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx existingFile, [In, MarshalAs(UnmanagedType.BStr)] string SourcePath, [In] bool multiFiles, ref RCEngineLib.ReplaceResultType result);
     }
 
     [ComVisible(false)]
@@ -121,17 +122,17 @@ namespace RCEngineLib
     public interface _IPlaylistTaskPxEvents
     {
         /// <summary>
-        /// Setting cancel to true asks the engine to stop the file check; since cancel is an out
-        /// parameter, every handler must assign it on every path.
+        /// Setting cancel to true asks the engine to stop the file check; cancel is a ref
+        /// parameter, so without a handler it keeps the engine's value.
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnFileError([In] RCEngineLib.FileErrorType reason, [In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx file, out bool cancel);
+        void OnFileError([In] RCEngineLib.FileErrorType reason, [In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx file, ref bool cancel);
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnFileCheckProgress([In] int Percent, out bool cancel);
+        void OnFileCheckProgress([In] int Percent, ref bool cancel);
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
         void OnFileCheckStart();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
-        void OnFileCheckEnd(out bool cancel);
+        void OnFileCheckEnd(ref bool cancel);
     }
 
     [ComVisible(false)]

@@ -49,7 +49,7 @@ namespace RCEngineLib {
   /// <summary>
   ///ConnectionPoint helper class 
   ///</summary>
-  internal sealed class _IFileContainerPxEvents_EventProvider : _IFileContainerPxEvents_Event, IDisposable {
+  internal sealed partial class _IFileContainerPxEvents_EventProvider : _IFileContainerPxEvents_Event, IDisposable {
     
     private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
     
@@ -161,7 +161,7 @@ namespace RCEngineLib {
     }
     
     public void Dispose() {
-      this.Finalize();
+      this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       System.GC.SuppressFinalize(this);
     }
   }
@@ -291,7 +291,7 @@ namespace RCEngineLib {
   /// <summary>
   ///ConnectionPoint helper class 
   ///</summary>
-  internal sealed class _IDiscTaskPxEvents_EventProvider : _IDiscTaskPxEvents_Event, IDisposable {
+  internal sealed partial class _IDiscTaskPxEvents_EventProvider : _IDiscTaskPxEvents_Event, IDisposable {
     
     private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
     
@@ -810,7 +810,7 @@ namespace RCEngineLib {
     }
     
     public void Dispose() {
-      this.Finalize();
+      this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       System.GC.SuppressFinalize(this);
     }
   }

@@ -560,7 +560,7 @@ namespace RCEngineLib
 		{
 			// Suppressing finalization after calling Finalize keeps the runtime from finalizing
 			// this object a second time.
-			Finalize();
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize( this );
 		}
 	}

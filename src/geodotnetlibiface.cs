@@ -9,7 +9,7 @@ namespace RCEngineLib
     
     
     /// <summary>Класс обработки событий соединения, реализующий _IAudioTaskPxEvents_Event и подписывающий обработчики на события источника через точку подключения.</summary>
-    internal sealed class _IAudioTaskPxEvents_EventProvider : _IAudioTaskPxEvents_Event, IDisposable
+    internal sealed partial class _IAudioTaskPxEvents_EventProvider : _IAudioTaskPxEvents_Event, IDisposable
     {
         
         /// <summary>
@@ -993,6 +993,42 @@ namespace RCEngineLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(26)]
         public virtual extern int CheckAudioFileLength([In()] [MarshalAs(UnmanagedType.BStr)] string FilePath);
+        
+        public virtual extern event _IAudioTaskPxEvents_OnFileCheckInErrorEventHandler OnFileCheckInError;
+        
+        public virtual extern event _IAudioTaskPxEvents_OnFileCheckBeginEventHandler OnFileCheckBegin;
+        
+        public virtual extern event _IAudioTaskPxEvents_OnFileCheckEndEventHandler OnFileCheckEnd;
+        
+        public virtual extern event _IAudioTaskPxEvents_OnFileCheckProgressEventHandler OnFileCheckProgress;
+        
+        public virtual extern event _IAudioTaskPxEvents_OnNormalizeBeginEventHandler OnNormalizeBegin;
+        
+        public virtual extern event _IAudioTaskPxEvents_OnNormalizeEndEventHandler OnNormalizeEnd;
+        
+        public virtual extern event _IAudioTaskPxEvents_OnNormalizeProgressEventHandler OnNormalizeProgress;
+        
+        public virtual extern event _IAudioTaskPxEvents_OnFileCheckCancelledEventHandler OnFileCheckCancelled;
+        
+        public virtual extern event _IAudioTaskPxEvents_OnNormalizeCancelledEventHandler OnNormalizeCancelled;
+        
+        public virtual extern event _IDiscTaskPxEvents_OnInsertMediaEventHandler OnInsertMedia;
+        
+        public virtual extern event _IDiscTaskPxEvents_OnStartEventHandler OnStart;
+        
+        public virtual extern event _IDiscTaskPxEvents_OnCompleteEventHandler OnComplete;
+        
+        public virtual extern event _IDiscTaskPxEvents_OnErrorEventHandler OnError;
+        
+        public virtual extern event _IDiscTaskPxEvents_OnProgressEventHandler OnProgress;
+        
+        public virtual extern event _IDiscTaskPxEvents_OnEndEventHandler OnEnd;
+        
+        public virtual extern event _IDiscTaskPxEvents_OnCancelledEventHandler OnCancelled;
+        
+        public virtual extern event _IDiscTaskPxEvents_OnCheckMediaEventHandler OnCheckMedia;
+        
+        public virtual extern event _IDiscTaskPxEvents_OnPreEndEventHandler OnPreEnd;
     }
     
     /// <summary>Коллекция значений перечисления BootImageType.</summary>
@@ -1033,6 +1069,8 @@ namespace RCEngineLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         public virtual extern ProjectResultType Run();
+        
+        public virtual extern event _ICreateFloppyImageTaskEvents_OnProgressEventHandler OnProgress;
     }
     
     /// <summary>COM-класс задания DLA для работы с дисками через букву диска.</summary>

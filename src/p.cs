@@ -121,7 +121,7 @@ namespace RCEngineLib
         public void Dispose() {
             // Finalization runs now, and SuppressFinalize keeps the collector from running it a
             // second time.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
             return;
         }
@@ -326,7 +326,7 @@ namespace RCEngineLib
             return;
         }
         public void Dispose() {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
             return;
         }
@@ -563,7 +563,7 @@ namespace RCEngineLib
             return;
         }
         public void Dispose() {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
             return;
         }
