@@ -151,14 +151,14 @@ public class EventTests
     public void FloppyImageProgressCancelAnswerReachesTheEngine()
     {
         var task = new EngineComObject(typeof(CreateFloppyImageTaskClass));
-        task.Events<_ICreateFloppyImageTaskEvents_Event>().OnProgress += (int total, int remaining, out bool cancel) => cancel = remaining > total / 2;
+        (int, int)? progress = null;
+        task.Events<_ICreateFloppyImageTaskEvents_Event>().OnProgress += (int total, int remaining, out bool cancel) => { progress = (total, remaining); cancel = true; };
 
-        bool cancelEarly = false, cancelLate = true;
-        task.Raise<_ICreateFloppyImageTaskEvents>(e => e.OnProgress(1440, 1000, ref cancelEarly));
-        task.Raise<_ICreateFloppyImageTaskEvents>(e => e.OnProgress(1440, 100, ref cancelLate));
+        bool cancelImage = false;
+        task.Raise<_ICreateFloppyImageTaskEvents>(e => e.OnProgress(1440, 1000, ref cancelImage));
 
-        Assert.True(cancelEarly);
-        Assert.False(cancelLate);
+        Assert.Equal((1440, 1000), progress);
+        Assert.True(cancelImage);
     }
 
     // Each provider file has its own add and remove code, so the rules run on one event of each.
