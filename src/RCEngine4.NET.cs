@@ -160,6 +160,29 @@ namespace RCEngineLib {
       this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pContainer));
     }
     
+    /// <summary>
+    /// Unadvises every sink still advised and releases the connection point. Dispose runs it too.
+    /// Errors are swallowed, as it may run on the finalizer thread.
+    /// </summary>
+    ~_IFileContainerPxEvents_EventProvider() {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((m_ConnectionPoint != null)) {
+          int cnt = m_aEventSinkHelpers.Count;
+          for (int index = 0; (index < cnt); index = (index + 1)) {
+            _IFileContainerPxEvents_SinkHelper oSink = ((_IFileContainerPxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+            m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+          }
+          Marshal.ReleaseComObject(m_ConnectionPoint);
+        }
+      }
+      catch (System.Exception) {
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
     public void Dispose() {
       this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       System.GC.SuppressFinalize(this);
@@ -807,6 +830,29 @@ namespace RCEngineLib {
     /// </summary>
     public _IDiscTaskPxEvents_EventProvider(object pContainer) {
       this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pContainer));
+    }
+    
+    /// <summary>
+    /// Unadvises every sink still advised and releases the connection point. Dispose runs it too.
+    /// Errors are swallowed, as it may run on the finalizer thread.
+    /// </summary>
+    ~_IDiscTaskPxEvents_EventProvider() {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((m_ConnectionPoint != null)) {
+          int cnt = m_aEventSinkHelpers.Count;
+          for (int index = 0; (index < cnt); index = (index + 1)) {
+            _IDiscTaskPxEvents_SinkHelper oSink = ((_IDiscTaskPxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+            m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+          }
+          Marshal.ReleaseComObject(m_ConnectionPoint);
+        }
+      }
+      catch (System.Exception) {
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
     }
     
     public void Dispose() {

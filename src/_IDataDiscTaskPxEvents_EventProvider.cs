@@ -1307,6 +1307,37 @@ namespace RCEngineLib
 			m_ConnectionPointContainer = (IConnectionPointContainer) container;
 		}
 
+		/// <summary>
+		/// Unadvises every helper still advised and releases the connection point. Dispose runs it
+		/// too. Errors are swallowed, as it may run on the finalizer thread.
+		/// </summary>
+		~_IDataDiscTaskPxEvents_EventProvider()
+		{
+			try
+			{
+				Monitor.Enter(this);
+				int nIndex;
+				int count;
+				if (m_ConnectionPoint != null)
+				{
+					count = m_aEventSinkHelpers.Count;
+					for (nIndex = 0; nIndex < count; ++nIndex)
+					{
+						_IDataDiscTaskPxEvents_SinkHelper helper = (_IDataDiscTaskPxEvents_SinkHelper) m_aEventSinkHelpers[nIndex];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
 			// Runs the non-public Finalize found on the runtime type, through reflection.

@@ -555,6 +555,31 @@ namespace RCEngineLib
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
+		// The finalizer, which Dispose also runs. It unadvises every sink still advised and
+		// releases the connection point. Errors are swallowed, as it may run on the finalizer thread.
+		~_IEnginePxEvents_EventProvider()
+		{
+			lock( this )
+			{
+			try
+			{
+				if ( m_ConnectionPoint != null )
+				{
+					Int32 cnt = m_aEventSinkHelpers.Count;
+					for ( Int32 index=0; index < cnt; index++ )
+					{
+						_IEnginePxEvents_SinkHelper _IEnginePxEvents_SinkHelper = ( _IEnginePxEvents_SinkHelper ) m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise( _IEnginePxEvents_SinkHelper.m_dwCookie );
+					}
+					Marshal.ReleaseComObject( m_ConnectionPoint );
+				}
+			}
+			catch ( Exception )
+			{
+			}
+			}
+		}
+
 		// Implement IDisposable.
 		public void Dispose()
 		{

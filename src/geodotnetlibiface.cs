@@ -754,11 +754,40 @@ namespace RCEngineLib
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(connectionPointContainer));
         }
 
+        /// <summary>
+        /// Unadvises every sink still advised and releases the connection point. Dispose runs it
+        /// too. Errors are swallowed, as it may run on the finalizer thread.
+        /// </summary>
+        ~_IAudioTaskPxEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < tmpCount); index = (index + 1))
+                    {
+                        _IAudioTaskPxEvents_SinkHelper tmpSinkHelper = ((_IAudioTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         /// <summary>Выполняет необходимые функции, связанные с освобождением, возвращением или сбросом неуправляемых ресурсов.</summary>
         public void Dispose()
         {
-            // Only finalization is suppressed here. Advised sinks stay connected until each
-            // handler is removed through its remove_ method.
+            // Finalization runs now, unadvising every sink, and is then suppressed.
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -118,6 +118,26 @@ namespace RCEngineLib
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
             return;
         }
+        /// <summary>
+        /// Unadvises every sink still advised and releases the connection point. Dispose runs it
+        /// too. Errors are swallowed, as it may run on the finalizer thread.
+        /// </summary>
+        ~_ICreateFloppyImageTaskEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    for (int tmpIndex = 0; (tmpIndex < tmpCount); tmpIndex = (tmpIndex + 1)) {
+                        _ICreateFloppyImageTaskEvents_SinkHelper tmpSinkHelper = ((_ICreateFloppyImageTaskEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            } catch (System.Exception) {
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
         public void Dispose() {
             // Finalization runs now, and SuppressFinalize keeps the collector from running it a
             // second time.
@@ -324,6 +344,26 @@ namespace RCEngineLib
         public _IExtractTrackTaskPxEvents_EventProvider(object container) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
             return;
+        }
+        /// <summary>
+        /// Unadvises every sink still advised and releases the connection point. Dispose runs it
+        /// too. Errors are swallowed, as it may run on the finalizer thread.
+        /// </summary>
+        ~_IExtractTrackTaskPxEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    for (int tmpIndex = 0; (tmpIndex < tmpCount); tmpIndex = (tmpIndex + 1)) {
+                        _IExtractTrackTaskPxEvents_SinkHelper tmpSinkHelper = ((_IExtractTrackTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            } catch (System.Exception) {
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
         public void Dispose() {
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -561,6 +601,26 @@ namespace RCEngineLib
         public _IPlaylistTaskPxEvents_EventProvider(object container) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
             return;
+        }
+        /// <summary>
+        /// Unadvises every sink still advised and releases the connection point. Dispose runs it
+        /// too. Errors are swallowed, as it may run on the finalizer thread.
+        /// </summary>
+        ~_IPlaylistTaskPxEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    for (int tmpIndex = 0; (tmpIndex < tmpCount); tmpIndex = (tmpIndex + 1)) {
+                        _IPlaylistTaskPxEvents_SinkHelper tmpSinkHelper = ((_IPlaylistTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            } catch (System.Exception) {
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
         public void Dispose() {
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

@@ -161,7 +161,7 @@ public class EventTests
         Assert.True(cancelImage);
     }
 
-    // Each provider file has its own add and remove code, so the rules run on one event of each.
+    // Each provider file has its own add, remove and dispose code, so the rules run on one event of each.
     [Fact]
     public void RemovingAHandlerStopsOnlyThatSubscription()
     {
@@ -197,6 +197,10 @@ public class EventTests
         Assert.Equal((1, 4), (first, second));
 
         remove(events, Handler(countSecond));
+        source.Raise(raise);
+        Assert.Equal((1, 5), (first, second));
+
+        ((IDisposable)events).Dispose();
         source.Raise(raise);
         Assert.Equal((1, 5), (first, second));
     }
