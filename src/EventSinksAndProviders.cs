@@ -25,11 +25,11 @@ namespace RCEngineLib
             System.Guid tmpEventGUID;
             // The interface id of the outgoing event interface whose connection point is requested
             // from the container.
-            tmpEventGUID = new System.Guid(0xb839c28e, 0xe8fd, 0x424d, 0xa6, 0x10, 0x8f, 0x72, 0xaa, 0xc3, 0xd7, 0x05);
+            tmpEventGUID = typeof(_ICreateFloppyImageTaskEvents).GUID;
             // If the container has no connection point for this interface, this call fails and
             // nothing is set up.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventGUID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
             return;
         }
@@ -221,9 +221,9 @@ namespace RCEngineLib
             System.Guid tmpEventGUID;
             // Interface id of the extract track event interface, used for the connection point
             // lookup.
-            tmpEventGUID = new System.Guid(0x34fc98d9, 0x398f, 0x4e00, 0x80, 0xc7, 0xb0, 0x94, 0x63, 0x7d, 0xfc, 0x48);
+            tmpEventGUID = typeof(_IExtractTrackTaskPxEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventGUID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
             return;
         }
@@ -383,9 +383,9 @@ namespace RCEngineLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             System.Guid tmpEventGUID;
             // Interface id of the playlist event interface, used for the connection point lookup.
-            tmpEventGUID = new System.Guid(0x537719ad, 0xc8e3, 0x4ff1, 0x93, 0xe0, 0x7d, 0x6c, 0xf8, 0x3c, 0x16, 0xdf);
+            tmpEventGUID = typeof(_IPlaylistTaskPxEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventGUID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
             return;
         }

@@ -58,33 +58,17 @@ namespace RCEngineLib {
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
     
     /// <summary>
-    /// Looks up the connection point for the event interface whose IID is built from these 16
-    /// bytes, then starts an empty sink list. It runs on the first add and again after the last
-    /// handler is removed, because that removal nulls both fields.
+    /// Looks up the connection point for the file container event interface's IID, then starts an
+    /// empty sink list. It runs on the first add and again after the last handler is removed,
+    /// because that removal nulls both fields.
     /// </summary>
     private void Init() {
-      System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-      System.Guid tmp2 = new System.Guid(new byte[] {
-              170,
-              102,
-              135,
-              210,
-              241,
-              74,
-              195,
-              68,
-              131,
-              185,
-              225,
-              202,
-              96,
-              219,
-              62,
-              178});
+      System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+      System.Guid eventInterfaceId = typeof(_IFileContainerPxEvents).GUID;
       // If the container does not support this IID, FindConnectionPoint fails and interop raises
       // it as an exception. The add then throws without registering anything.
-      this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-      m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out connectionPoint);
+      m_ConnectionPoint = connectionPoint;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
@@ -327,26 +311,10 @@ namespace RCEngineLib {
     /// container without that interface makes the first add throw.
     /// </summary>
     private void Init() {
-      System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-      System.Guid tmp2 = new System.Guid(new byte[] {
-              95,
-              74,
-              241,
-              129,
-              3,
-              144,
-              190,
-              73,
-              157,
-              230,
-              159,
-              128,
-              8,
-              32,
-              106,
-              123});
-      this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-      m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+      System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+      System.Guid eventInterfaceId = typeof(_IDiscTaskPxEvents).GUID;
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out connectionPoint);
+      m_ConnectionPoint = connectionPoint;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     

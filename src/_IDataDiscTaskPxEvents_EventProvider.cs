@@ -27,7 +27,7 @@ namespace RCEngineLib
 			IConnectionPoint pCP;
 			// Names the event interface whose connection point is requested. Advise on that point
 			// accepts only sinks implementing this interface.
-			Guid g = new Guid(0x0b828d30, 0x0c24, 0x4451, 0xa1, 20, 0x14, 0x80, 0x67, 200, 0x9f, 0x48);
+			Guid g = typeof(_IDataDiscTaskPxEvents).GUID;
 			// The container is kept for the object's lifetime. Only the connection point is
 			// released and looked up again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);

@@ -31,15 +31,12 @@ namespace RCEngineLib
 		private void Init()
 		{
 			IConnectionPoint t_ConnectionPoint = null;
-			// FindConnectionPoint takes the interface ID of the outgoing event interface. These
-			// bytes build that ID, which must match the event interface the sink helpers
-			// implement.
-			Guid t_ConnPointGuid = new System.Guid(
-				new byte[] { 106, 162, 127, 65, 121, 32, 255, 66,
-							189, 150, 47, 9, 36, 149, 86,  47 } );
+			// FindConnectionPoint takes the interface ID of the outgoing event interface, the one
+			// the sink helpers implement.
+			Guid t_ConnPointGuid = typeof(_IEnginePxEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(
 				ref t_ConnPointGuid, out t_ConnectionPoint );
-			m_ConnectionPoint = ( IConnectionPoint ) t_ConnectionPoint;
+			m_ConnectionPoint = t_ConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -32,30 +32,13 @@ namespace RCEngineLib
         private void Init()
         {
             IConnectionPoint tempConnectionPoint = null;
-            // The byte array is the outgoing interface's IID, in the layout the Guid(byte[])
-            // constructor expects. It must name the same interface the engine exposes, or no
-            // connection point is found.
-            Guid tmpGuid = new Guid(new byte[] {
-                        11,
-                        181,
-                        115,
-                        208,
-                        192,
-                        22,
-                        179,
-                        74,
-                        149,
-                        178,
-                        187,
-                        105,
-                        54,
-                        226,
-                        55,
-                        104});
+            // The outgoing interface's IID. It must name the same interface the engine exposes, or
+            // no connection point is found.
+            Guid tmpGuid = typeof(_IAudioTaskPxEvents).GUID;
             // In the ComTypes declaration, a failing HRESULT here is raised as an exception.
             // m_ConnectionPoint then stays null, so the next add_ call tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // A new, empty list is made each time a connection point is obtained.
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -836,28 +819,11 @@ namespace RCEngineLib
         private void Init()
         {
             IConnectionPoint tempConnectionPoint = null;
-            // The outgoing interface's IID, in Guid(byte[]) layout. It must match what the
-            // engine's container exposes.
-            Guid tmpGuid = new Guid(new byte[] {
-                        30,
-                        251,
-                        103,
-                        20,
-                        147,
-                        174,
-                        85,
-                        78,
-                        187,
-                        135,
-                        213,
-                        250,
-                        119,
-                        249,
-                        237,
-                        237});
+            // The outgoing interface's IID. It must match what the engine's container exposes.
+            Guid tmpGuid = typeof(_IDirectDiscCopyTaskPxEvents).GUID;
             // A failing HRESULT is raised as an exception, leaving m_ConnectionPoint null.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // A new, empty list is made each time a connection point is obtained.
             this.m_aEventSinkHelpers = new ArrayList();
         }
