@@ -49,13 +49,13 @@ namespace RCEngineLib
                 int tmpCookie;
                 // If Advise throws, the sink helper is never stored, so the list only ever holds
                 // advised sinks.
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 // Unadvise needs this cookie to close this particular connection.
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 // Assigned after Advise. An event raised in between finds a null delegate and is
                 // dropped.
                 tmpSinkHelper.m_OnProgressDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
@@ -84,7 +84,7 @@ namespace RCEngineLib
                             // Delegate.Equals compares both target and method, so a new delegate
                             // built on the same instance method also matches.
                             if (((tmpSinkHelper.m_OnProgressDelegate != null) 
-                                        && ((System.Delegate)(tmpSinkHelper.m_OnProgressDelegate)).Equals(((object)(handler))))) {
+                                        && tmpSinkHelper.m_OnProgressDelegate.Equals(handler))) {
                                 // The helper is dropped from the list before Unadvise. If Unadvise
                                 // throws, the list no longer refers to this sink.
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
@@ -240,10 +240,10 @@ namespace RCEngineLib
                 _IExtractTrackTaskPxEvents_SinkHelper tmpSinkHelper;
                 tmpSinkHelper = new _IExtractTrackTaskPxEvents_SinkHelper();
                 int tmpCookie;
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 tmpSinkHelper.m_OnFileReplaceDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
@@ -264,7 +264,7 @@ namespace RCEngineLib
                             // Only sinks created by add_OnFileReplace carry this delegate, so
                             // sinks for the other event are skipped.
                             if (((tmpSinkHelper.m_OnFileReplaceDelegate != null) 
-                                        && ((System.Delegate)(tmpSinkHelper.m_OnFileReplaceDelegate)).Equals(((object)(handler))))) {
+                                        && tmpSinkHelper.m_OnFileReplaceDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((1 < tmpCount)) {
@@ -297,10 +297,10 @@ namespace RCEngineLib
                 _IExtractTrackTaskPxEvents_SinkHelper tmpSinkHelper;
                 tmpSinkHelper = new _IExtractTrackTaskPxEvents_SinkHelper();
                 int tmpCookie;
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 tmpSinkHelper.m_OnExtractTrackStartDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
@@ -321,7 +321,7 @@ namespace RCEngineLib
                             // Only sinks created by add_OnExtractTrackStart match here, even when
                             // the same provider also holds file replace sinks.
                             if (((tmpSinkHelper.m_OnExtractTrackStartDelegate != null) 
-                                        && ((System.Delegate)(tmpSinkHelper.m_OnExtractTrackStartDelegate)).Equals(((object)(handler))))) {
+                                        && tmpSinkHelper.m_OnExtractTrackStartDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((1 < tmpCount)) {
@@ -401,10 +401,10 @@ namespace RCEngineLib
                 _IPlaylistTaskPxEvents_SinkHelper tmpSinkHelper;
                 tmpSinkHelper = new _IPlaylistTaskPxEvents_SinkHelper();
                 int tmpCookie;
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 tmpSinkHelper.m_OnFileErrorDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
@@ -423,7 +423,7 @@ namespace RCEngineLib
                             _IPlaylistTaskPxEvents_SinkHelper tmpSinkHelper;
                             tmpSinkHelper = ((_IPlaylistTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnFileErrorDelegate != null) 
-                                        && ((System.Delegate)(tmpSinkHelper.m_OnFileErrorDelegate)).Equals(((object)(handler))))) {
+                                        && tmpSinkHelper.m_OnFileErrorDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((1 < tmpCount)) {
@@ -454,10 +454,10 @@ namespace RCEngineLib
                 _IPlaylistTaskPxEvents_SinkHelper tmpSinkHelper;
                 tmpSinkHelper = new _IPlaylistTaskPxEvents_SinkHelper();
                 int tmpCookie;
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 tmpSinkHelper.m_OnFileCheckProgressDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
@@ -476,7 +476,7 @@ namespace RCEngineLib
                             _IPlaylistTaskPxEvents_SinkHelper tmpSinkHelper;
                             tmpSinkHelper = ((_IPlaylistTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnFileCheckProgressDelegate != null) 
-                                        && ((System.Delegate)(tmpSinkHelper.m_OnFileCheckProgressDelegate)).Equals(((object)(handler))))) {
+                                        && tmpSinkHelper.m_OnFileCheckProgressDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((1 < tmpCount)) {
@@ -505,10 +505,10 @@ namespace RCEngineLib
                 _IPlaylistTaskPxEvents_SinkHelper tmpSinkHelper;
                 tmpSinkHelper = new _IPlaylistTaskPxEvents_SinkHelper();
                 int tmpCookie;
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 tmpSinkHelper.m_OnFileCheckStartDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
@@ -527,7 +527,7 @@ namespace RCEngineLib
                             _IPlaylistTaskPxEvents_SinkHelper tmpSinkHelper;
                             tmpSinkHelper = ((_IPlaylistTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnFileCheckStartDelegate != null) 
-                                        && ((System.Delegate)(tmpSinkHelper.m_OnFileCheckStartDelegate)).Equals(((object)(handler))))) {
+                                        && tmpSinkHelper.m_OnFileCheckStartDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((1 < tmpCount)) {
@@ -556,10 +556,10 @@ namespace RCEngineLib
                 _IPlaylistTaskPxEvents_SinkHelper tmpSinkHelper;
                 tmpSinkHelper = new _IPlaylistTaskPxEvents_SinkHelper();
                 int tmpCookie;
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 tmpSinkHelper.m_OnFileCheckEndDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
@@ -578,7 +578,7 @@ namespace RCEngineLib
                             _IPlaylistTaskPxEvents_SinkHelper tmpSinkHelper;
                             tmpSinkHelper = ((_IPlaylistTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnFileCheckEndDelegate != null) 
-                                        && ((System.Delegate)(tmpSinkHelper.m_OnFileCheckEndDelegate)).Equals(((object)(handler))))) {
+                                        && tmpSinkHelper.m_OnFileCheckEndDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((1 < tmpCount)) {

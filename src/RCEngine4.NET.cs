@@ -109,9 +109,8 @@ namespace RCEngineLib {
           int cnt = m_aEventSinkHelpers.Count;
           for (int index = 0; (index < cnt); index = (index + 1)) {
             _IFileContainerPxEvents_SinkHelper oSink = ((_IFileContainerPxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-            if ((((oSink.m_OnReplaceDelegate != null) 
-                        && oSink.m_OnReplaceDelegate.Equals(handler)) 
-                        == true)) {
+            if (((oSink.m_OnReplaceDelegate != null) 
+                        && oSink.m_OnReplaceDelegate.Equals(handler))) {
               // The loop exits right after this removal, so the index shift caused by RemoveAt
               // never matters.
               m_aEventSinkHelpers.RemoveAt(index);
@@ -351,9 +350,8 @@ namespace RCEngineLib {
           int cnt = m_aEventSinkHelpers.Count;
           for (int index = 0; (index < cnt); index = (index + 1)) {
             _IDiscTaskPxEvents_SinkHelper oSink = ((_IDiscTaskPxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-            if ((((oSink.m_OnInsertMediaDelegate != null) 
-                        && oSink.m_OnInsertMediaDelegate.Equals(handler)) 
-                        == true)) {
+            if (((oSink.m_OnInsertMediaDelegate != null) 
+                        && oSink.m_OnInsertMediaDelegate.Equals(handler))) {
               m_aEventSinkHelpers.RemoveAt(index);
               m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
               // cnt counts sinks for all events of this provider, not just this one. The
@@ -407,9 +405,8 @@ namespace RCEngineLib {
           int cnt = m_aEventSinkHelpers.Count;
           for (int index = 0; (index < cnt); index = (index + 1)) {
             _IDiscTaskPxEvents_SinkHelper oSink = ((_IDiscTaskPxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-            if ((((oSink.m_OnStartDelegate != null) 
-                        && oSink.m_OnStartDelegate.Equals(handler)) 
-                        == true)) {
+            if (((oSink.m_OnStartDelegate != null) 
+                        && oSink.m_OnStartDelegate.Equals(handler))) {
               m_aEventSinkHelpers.RemoveAt(index);
               m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
               if ((cnt > 1)) {
@@ -459,9 +456,8 @@ namespace RCEngineLib {
           int cnt = m_aEventSinkHelpers.Count;
           for (int index = 0; (index < cnt); index = (index + 1)) {
             _IDiscTaskPxEvents_SinkHelper oSink = ((_IDiscTaskPxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-            if ((((oSink.m_OnCompleteDelegate != null) 
-                        && oSink.m_OnCompleteDelegate.Equals(handler)) 
-                        == true)) {
+            if (((oSink.m_OnCompleteDelegate != null) 
+                        && oSink.m_OnCompleteDelegate.Equals(handler))) {
               m_aEventSinkHelpers.RemoveAt(index);
               m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
               if ((cnt > 1)) {
@@ -511,9 +507,8 @@ namespace RCEngineLib {
           int cnt = m_aEventSinkHelpers.Count;
           for (int index = 0; (index < cnt); index = (index + 1)) {
             _IDiscTaskPxEvents_SinkHelper oSink = ((_IDiscTaskPxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-            if ((((oSink.m_OnErrorDelegate != null) 
-                        && oSink.m_OnErrorDelegate.Equals(handler)) 
-                        == true)) {
+            if (((oSink.m_OnErrorDelegate != null) 
+                        && oSink.m_OnErrorDelegate.Equals(handler))) {
               m_aEventSinkHelpers.RemoveAt(index);
               m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
               if ((cnt > 1)) {
@@ -563,9 +558,8 @@ namespace RCEngineLib {
           int cnt = m_aEventSinkHelpers.Count;
           for (int index = 0; (index < cnt); index = (index + 1)) {
             _IDiscTaskPxEvents_SinkHelper oSink = ((_IDiscTaskPxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-            if ((((oSink.m_OnProgressDelegate != null) 
-                        && oSink.m_OnProgressDelegate.Equals(handler)) 
-                        == true)) {
+            if (((oSink.m_OnProgressDelegate != null) 
+                        && oSink.m_OnProgressDelegate.Equals(handler))) {
               m_aEventSinkHelpers.RemoveAt(index);
               m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
               if ((cnt > 1)) {
@@ -615,9 +609,8 @@ namespace RCEngineLib {
           int cnt = m_aEventSinkHelpers.Count;
           for (int index = 0; (index < cnt); index = (index + 1)) {
             _IDiscTaskPxEvents_SinkHelper oSink = ((_IDiscTaskPxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-            if ((((oSink.m_OnEndDelegate != null) 
-                        && oSink.m_OnEndDelegate.Equals(handler)) 
-                        == true)) {
+            if (((oSink.m_OnEndDelegate != null) 
+                        && oSink.m_OnEndDelegate.Equals(handler))) {
               m_aEventSinkHelpers.RemoveAt(index);
               m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
               if ((cnt > 1)) {
@@ -667,9 +660,8 @@ namespace RCEngineLib {
           int cnt = m_aEventSinkHelpers.Count;
           for (int index = 0; (index < cnt); index = (index + 1)) {
             _IDiscTaskPxEvents_SinkHelper oSink = ((_IDiscTaskPxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-            if ((((oSink.m_OnCancelledDelegate != null) 
-                        && oSink.m_OnCancelledDelegate.Equals(handler)) 
-                        == true)) {
+            if (((oSink.m_OnCancelledDelegate != null) 
+                        && oSink.m_OnCancelledDelegate.Equals(handler))) {
               m_aEventSinkHelpers.RemoveAt(index);
               m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
               if ((cnt > 1)) {
@@ -719,9 +711,8 @@ namespace RCEngineLib {
           int cnt = m_aEventSinkHelpers.Count;
           for (int index = 0; (index < cnt); index = (index + 1)) {
             _IDiscTaskPxEvents_SinkHelper oSink = ((_IDiscTaskPxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-            if ((((oSink.m_OnCheckMediaDelegate != null) 
-                        && oSink.m_OnCheckMediaDelegate.Equals(handler)) 
-                        == true)) {
+            if (((oSink.m_OnCheckMediaDelegate != null) 
+                        && oSink.m_OnCheckMediaDelegate.Equals(handler))) {
               m_aEventSinkHelpers.RemoveAt(index);
               m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
               if ((cnt > 1)) {
@@ -771,9 +762,8 @@ namespace RCEngineLib {
           int cnt = m_aEventSinkHelpers.Count;
           for (int index = 0; (index < cnt); index = (index + 1)) {
             _IDiscTaskPxEvents_SinkHelper oSink = ((_IDiscTaskPxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-            if ((((oSink.m_OnPreEndDelegate != null) 
-                        && oSink.m_OnPreEndDelegate.Equals(handler)) 
-                        == true)) {
+            if (((oSink.m_OnPreEndDelegate != null) 
+                        && oSink.m_OnPreEndDelegate.Equals(handler))) {
               m_aEventSinkHelpers.RemoveAt(index);
               m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
               if ((cnt > 1)) {

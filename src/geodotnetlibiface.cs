@@ -108,7 +108,7 @@ namespace RCEngineLib
                         // never matches. Sinks added for other events leave this field null and
                         // are skipped.
                         if (((tmpSinkHelper.m_OnFileCheckInErrorDelegate != null) 
-                                    && ((tmpSinkHelper.m_OnFileCheckInErrorDelegate.Equals(handler) == true) 
+                                    && (tmpSinkHelper.m_OnFileCheckInErrorDelegate.Equals(handler) 
                                     && (this.m_ConnectionPoint != null))))
                         {
                             // Only the first sink whose OnFileCheckInError delegate equals the
@@ -193,7 +193,7 @@ namespace RCEngineLib
                     {
                         _IAudioTaskPxEvents_SinkHelper tmpSinkHelper = ((_IAudioTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_OnFileCheckBeginDelegate != null) 
-                                    && ((tmpSinkHelper.m_OnFileCheckBeginDelegate.Equals(handler) == true) 
+                                    && (tmpSinkHelper.m_OnFileCheckBeginDelegate.Equals(handler) 
                                     && (this.m_ConnectionPoint != null))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
@@ -265,7 +265,7 @@ namespace RCEngineLib
                     {
                         _IAudioTaskPxEvents_SinkHelper tmpSinkHelper = ((_IAudioTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_OnFileCheckEndDelegate != null) 
-                                    && ((tmpSinkHelper.m_OnFileCheckEndDelegate.Equals(handler) == true) 
+                                    && (tmpSinkHelper.m_OnFileCheckEndDelegate.Equals(handler) 
                                     && (this.m_ConnectionPoint != null))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
@@ -338,7 +338,7 @@ namespace RCEngineLib
                     {
                         _IAudioTaskPxEvents_SinkHelper tmpSinkHelper = ((_IAudioTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_OnFileCheckProgressDelegate != null) 
-                                    && ((tmpSinkHelper.m_OnFileCheckProgressDelegate.Equals(handler) == true) 
+                                    && (tmpSinkHelper.m_OnFileCheckProgressDelegate.Equals(handler) 
                                     && (this.m_ConnectionPoint != null))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
@@ -410,7 +410,7 @@ namespace RCEngineLib
                     {
                         _IAudioTaskPxEvents_SinkHelper tmpSinkHelper = ((_IAudioTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_OnNormalizeBeginDelegate != null) 
-                                    && ((tmpSinkHelper.m_OnNormalizeBeginDelegate.Equals(handler) == true) 
+                                    && (tmpSinkHelper.m_OnNormalizeBeginDelegate.Equals(handler) 
                                     && (this.m_ConnectionPoint != null))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
@@ -482,7 +482,7 @@ namespace RCEngineLib
                     {
                         _IAudioTaskPxEvents_SinkHelper tmpSinkHelper = ((_IAudioTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_OnNormalizeEndDelegate != null) 
-                                    && ((tmpSinkHelper.m_OnNormalizeEndDelegate.Equals(handler) == true) 
+                                    && (tmpSinkHelper.m_OnNormalizeEndDelegate.Equals(handler) 
                                     && (this.m_ConnectionPoint != null))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
@@ -555,7 +555,7 @@ namespace RCEngineLib
                     {
                         _IAudioTaskPxEvents_SinkHelper tmpSinkHelper = ((_IAudioTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_OnNormalizeProgressDelegate != null) 
-                                    && ((tmpSinkHelper.m_OnNormalizeProgressDelegate.Equals(handler) == true) 
+                                    && (tmpSinkHelper.m_OnNormalizeProgressDelegate.Equals(handler) 
                                     && (this.m_ConnectionPoint != null))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
@@ -628,7 +628,7 @@ namespace RCEngineLib
                     {
                         _IAudioTaskPxEvents_SinkHelper tmpSinkHelper = ((_IAudioTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_OnFileCheckCancelledDelegate != null) 
-                                    && ((tmpSinkHelper.m_OnFileCheckCancelledDelegate.Equals(handler) == true) 
+                                    && (tmpSinkHelper.m_OnFileCheckCancelledDelegate.Equals(handler) 
                                     && (this.m_ConnectionPoint != null))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
@@ -701,7 +701,7 @@ namespace RCEngineLib
                     {
                         _IAudioTaskPxEvents_SinkHelper tmpSinkHelper = ((_IAudioTaskPxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_OnNormalizeCancelledDelegate != null) 
-                                    && ((tmpSinkHelper.m_OnNormalizeCancelledDelegate.Equals(handler) == true) 
+                                    && (tmpSinkHelper.m_OnNormalizeCancelledDelegate.Equals(handler) 
                                     && (this.m_ConnectionPoint != null))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
