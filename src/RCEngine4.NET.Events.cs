@@ -13,15 +13,15 @@ namespace RCEngineLib
     public interface _IDataDiscTaskPxEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnFileError([In] RCEngineLib.FileErrorType a, [In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx b, ref bool c);
+        void OnFileError([In] RCEngineLib.FileErrorType reason, [In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx file, ref bool cancel);
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnFileCheckProgress([In] int a, ref bool b);
+        void OnFileCheckProgress([In] int percent, ref bool cancel);
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
         void OnFileCheckStart();
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnFileCheckEnd(ref bool a);
+        void OnFileCheckEnd(ref bool cancel);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnLoadDisc([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileContainerPx a);
+        void OnLoadDisc([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileContainerPx loadedContainer);
         [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
         void OnScanStart([In] bool a);
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
@@ -31,38 +31,38 @@ namespace RCEngineLib
         [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
         void OnDiscNeededCount([In] int a, [In] int b, ref bool c);
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnCatalogFileCheckProgress([In] int a, ref bool b);
+        void OnCatalogFileCheckProgress([In] int percent, ref bool cancel);
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnCatalogFileError([In] RCEngineLib.FileErrorType a, [In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx b, ref bool c);
+        void OnCatalogFileError([In] RCEngineLib.FileErrorType reason, [In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx file, ref bool cancel);
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnInsertNextMedia([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.DrivePx a, [In] RCEngineLib.NeedMediaType b, ref bool c);
+        void OnInsertNextMedia([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.DrivePx drive, [In] RCEngineLib.NeedMediaType needMedia, ref bool abort);
         [DispId(13), MethodImpl(MethodImplOptions.InternalCall)]
         void OnCatalogFileStart();
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnCatalogFileEnd(ref bool a);
+        void OnCatalogFileEnd(ref bool cancel);
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall)]
         void OnSaveToPathStart();
         [DispId(16), MethodImpl(MethodImplOptions.InternalCall)]
         void OnSaveToPathEnd([In] bool a);
         [DispId(17), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnSaveToPathProgress([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.TaskProgressPx a, ref bool b);
+        void OnSaveToPathProgress([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.TaskProgressPx progress, ref bool cancel);
         [DispId(18), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnSaveToPathReplace([In, MarshalAs(UnmanagedType.BStr)] string a, ref RCEngineLib.ReplaceResultType b);
+        void OnSaveToPathReplace([In, MarshalAs(UnmanagedType.BStr)] string filePath, ref RCEngineLib.ReplaceResultType result);
         [DispId(19), MethodImpl(MethodImplOptions.InternalCall)]
         void OnSaveToPathError([In] int a, [In, MarshalAs(UnmanagedType.BStr)] string b, ref int c);
     }
 
     [ComVisible(false)]
-    public delegate void _IDataDiscTaskPxEvents_OnFileErrorEventHandler([In] RCEngineLib.FileErrorType a, [In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx b, out bool c);
+    public delegate void _IDataDiscTaskPxEvents_OnFileErrorEventHandler([In] RCEngineLib.FileErrorType reason, [In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx file, out bool cancel);
 
     [ComVisible(false)]
-    public delegate void _IDataDiscTaskPxEvents_OnFileCheckProgressEventHandler([In] int a, out bool b);
+    public delegate void _IDataDiscTaskPxEvents_OnFileCheckProgressEventHandler([In] int percent, out bool cancel);
 
     [ComVisible(false)]
     public delegate void _IDataDiscTaskPxEvents_OnFileCheckStartEventHandler();
 
     [ComVisible(false)]
-    public delegate void _IDataDiscTaskPxEvents_OnFileCheckEndEventHandler(out bool a);
+    public delegate void _IDataDiscTaskPxEvents_OnFileCheckEndEventHandler(out bool cancel);
 
     [ComVisible(false)]
     public delegate void _IDataDiscTaskPxEvents_OnScanStartEventHandler([In] bool a);
@@ -77,19 +77,19 @@ namespace RCEngineLib
     public delegate void _IDataDiscTaskPxEvents_OnDiscNeededCountEventHandler([In] int a, [In] int b, out bool c);
 
     [ComVisible(false)]
-    public delegate void _IDataDiscTaskPxEvents_OnCatalogFileCheckProgressEventHandler([In] int a, out bool b);
+    public delegate void _IDataDiscTaskPxEvents_OnCatalogFileCheckProgressEventHandler([In] int percent, out bool cancel);
 
     [ComVisible(false)]
-    public delegate void _IDataDiscTaskPxEvents_OnCatalogFileErrorEventHandler([In] RCEngineLib.FileErrorType a, [In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx b, out bool c);
+    public delegate void _IDataDiscTaskPxEvents_OnCatalogFileErrorEventHandler([In] RCEngineLib.FileErrorType reason, [In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx file, out bool cancel);
 
     [ComVisible(false)]
-    public delegate void _IDataDiscTaskPxEvents_OnInsertNextMediaEventHandler([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.DrivePx a, [In] RCEngineLib.NeedMediaType b, out bool c);
+    public delegate void _IDataDiscTaskPxEvents_OnInsertNextMediaEventHandler([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.DrivePx drive, [In] RCEngineLib.NeedMediaType needMedia, out bool abort);
 
     [ComVisible(false)]
     public delegate void _IDataDiscTaskPxEvents_OnCatalogFileStartEventHandler();
 
     [ComVisible(false)]
-    public delegate void _IDataDiscTaskPxEvents_OnCatalogFileEndEventHandler(out bool a);
+    public delegate void _IDataDiscTaskPxEvents_OnCatalogFileEndEventHandler(out bool cancel);
 
     [ComVisible(false)]
     public delegate void _IDataDiscTaskPxEvents_OnSaveToPathStartEventHandler();
@@ -98,10 +98,10 @@ namespace RCEngineLib
     public delegate void _IDataDiscTaskPxEvents_OnSaveToPathEndEventHandler([In] bool a);
 
     [ComVisible(false)]
-    public delegate void _IDataDiscTaskPxEvents_OnSaveToPathProgressEventHandler([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.TaskProgressPx a, out bool b);
+    public delegate void _IDataDiscTaskPxEvents_OnSaveToPathProgressEventHandler([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.TaskProgressPx progress, out bool cancel);
 
     [ComVisible(false)]
-    public delegate void _IDataDiscTaskPxEvents_OnSaveToPathReplaceEventHandler([In, MarshalAs(UnmanagedType.BStr)] string a, out RCEngineLib.ReplaceResultType b);
+    public delegate void _IDataDiscTaskPxEvents_OnSaveToPathReplaceEventHandler([In, MarshalAs(UnmanagedType.BStr)] string filePath, out RCEngineLib.ReplaceResultType result);
 
     [ComVisible(false)]
     public delegate void _IDataDiscTaskPxEvents_OnSaveToPathErrorEventHandler([In] int a, [In, MarshalAs(UnmanagedType.BStr)] string b, out int c);

@@ -82,25 +82,25 @@ namespace RCEngineLib
             this.m_OnSaveToPathErrorDelegate = null;
         }
 
-        public void OnFileError(RCEngineLib.FileErrorType a, RCEngineLib.FileInfoPx b, ref bool c)
+        public void OnFileError(RCEngineLib.FileErrorType reason, RCEngineLib.FileInfoPx file, ref bool cancel)
         {
             if ((this.m_OnFileErrorDelegate != null))
             {
                 // The handler gets the engine's ref flag as an out parameter, so it must assign
                 // it; whatever it writes is what the engine reads back. With no handler attached
                 // the flag keeps the value the engine passed in.
-                this.m_OnFileErrorDelegate(a, b, out c);
+                this.m_OnFileErrorDelegate(reason, file, out cancel);
                 return;
             }
         }
         
-        public void OnFileCheckProgress(int a, ref bool b)
+        public void OnFileCheckProgress(int percent, ref bool cancel)
         {
             if ((this.m_OnFileCheckProgressDelegate != null))
             {
                 // The value written to the out flag goes back to the engine through the ref
                 // parameter; if no handler is attached the engine's own value is left unchanged.
-                this.m_OnFileCheckProgressDelegate(a, out b);
+                this.m_OnFileCheckProgressDelegate(percent, out cancel);
                 return;
             }
         }
@@ -114,11 +114,11 @@ namespace RCEngineLib
             }
         }
         
-        public void OnFileCheckEnd(ref bool a)
+        public void OnFileCheckEnd(ref bool cancel)
         {
             if ((this.m_OnFileCheckEndDelegate != null))
             {
-                this.m_OnFileCheckEndDelegate(out a);
+                this.m_OnFileCheckEndDelegate(out cancel);
                 return;
             }
         }
@@ -127,11 +127,11 @@ namespace RCEngineLib
         /// No reply goes back for this event, so the handler's result, if any, is not seen by the
         /// engine.
         /// </summary>
-        public void OnLoadDisc(RCEngineLib.FileContainerPx a)
+        public void OnLoadDisc(RCEngineLib.FileContainerPx loadedContainer)
         {
             if ((this.m_OnLoadDiscDelegate != null))
             {
-                this.m_OnLoadDiscDelegate(a);
+                this.m_OnLoadDiscDelegate(loadedContainer);
                 return;
             }
         }
@@ -176,31 +176,31 @@ namespace RCEngineLib
             }
         }
         
-        public void OnCatalogFileCheckProgress(int a, ref bool b)
+        public void OnCatalogFileCheckProgress(int percent, ref bool cancel)
         {
             if ((this.m_OnCatalogFileCheckProgressDelegate != null))
             {
-                this.m_OnCatalogFileCheckProgressDelegate(a, out b);
+                this.m_OnCatalogFileCheckProgressDelegate(percent, out cancel);
                 return;
             }
         }
         
-        public void OnCatalogFileError(RCEngineLib.FileErrorType a, RCEngineLib.FileInfoPx b, ref bool c)
+        public void OnCatalogFileError(RCEngineLib.FileErrorType reason, RCEngineLib.FileInfoPx file, ref bool cancel)
         {
             if ((this.m_OnCatalogFileErrorDelegate != null))
             {
-                this.m_OnCatalogFileErrorDelegate(a, b, out c);
+                this.m_OnCatalogFileErrorDelegate(reason, file, out cancel);
                 return;
             }
         }
         
-        public void OnInsertNextMedia(RCEngineLib.DrivePx a, RCEngineLib.NeedMediaType b, ref bool c)
+        public void OnInsertNextMedia(RCEngineLib.DrivePx drive, RCEngineLib.NeedMediaType needMedia, ref bool abort)
         {
             if ((this.m_OnInsertNextMediaDelegate != null))
             {
                 // The handler sees the drive and the kind of media needed and answers through the
                 // ref flag; with no handler the engine's value is returned unchanged.
-                this.m_OnInsertNextMediaDelegate(a, b, out c);
+                this.m_OnInsertNextMediaDelegate(drive, needMedia, out abort);
                 return;
             }
         }
@@ -214,11 +214,11 @@ namespace RCEngineLib
             }
         }
         
-        public void OnCatalogFileEnd(ref bool a)
+        public void OnCatalogFileEnd(ref bool cancel)
         {
             if ((this.m_OnCatalogFileEndDelegate != null))
             {
-                this.m_OnCatalogFileEndDelegate(out a);
+                this.m_OnCatalogFileEndDelegate(out cancel);
                 return;
             }
         }
@@ -241,25 +241,25 @@ namespace RCEngineLib
             }
         }
         
-        public void OnSaveToPathProgress(RCEngineLib.TaskProgressPx a, ref bool b)
+        public void OnSaveToPathProgress(RCEngineLib.TaskProgressPx progress, ref bool cancel)
         {
             if ((this.m_OnSaveToPathProgressDelegate != null))
             {
-                this.m_OnSaveToPathProgressDelegate(a, out b);
+                this.m_OnSaveToPathProgressDelegate(progress, out cancel);
                 return;
             }
         }
         
         /// <summary>
         /// Unlike the other answers, the reply here is a ReplaceResultType rather than a flag; with
-        /// no handler, b keeps the value the engine passed in.
+        /// no handler, result keeps the value the engine passed in.
         /// </summary>
-        public void OnSaveToPathReplace(string a, ref RCEngineLib.ReplaceResultType b)
+        public void OnSaveToPathReplace(string filePath, ref RCEngineLib.ReplaceResultType result)
         {
             if ((this.m_OnSaveToPathReplaceDelegate != null))
             {
-                // The handler must assign b, because it is passed as an out parameter.
-                this.m_OnSaveToPathReplaceDelegate(a, out b);
+                // The handler must assign result, because it is passed as an out parameter.
+                this.m_OnSaveToPathReplaceDelegate(filePath, out result);
                 return;
             }
         }
