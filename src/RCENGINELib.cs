@@ -9,7 +9,7 @@ namespace RCEngineLib
 	/// attribute, calls go through the vtable, so members must stay in the component's slot order.
 	/// Reordering or inserting methods shifts every later slot and calls the wrong native function.
 	/// </summary>
-	[ComImport, Guid("EC293D57-BE2C-435C-8710-1758D70CDA34"), TypeLibType((short) 4288)]
+	[ComImport, Guid("EC293D57-BE2C-435C-8710-1758D70CDA34"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface IInsertMediaTaskPx
 	{
 		/// <summary>
@@ -20,7 +20,7 @@ namespace RCEngineLib
 		ProjectResultType InsertMedia([In, MarshalAs(UnmanagedType.Interface)] DrivePx drive, [In] NeedMediaType neededMedia);
 	}
 
-	[ComImport, Guid("60D90825-F010-4766-871C-3108F24F545F"), TypeLibType((short) 4288)]
+	[ComImport, Guid("60D90825-F010-4766-871C-3108F24F545F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface IMatchedDiscs
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -37,7 +37,7 @@ namespace RCEngineLib
 	/// DispIds jump from 2 to 6 and from 12 to 28. Keep the ids exactly as listed and do not
 	/// renumber them to close the gaps, because dispatch callers look methods up by these numbers.
 	/// </summary>
-	[ComImport, Guid("6AB71FDB-A1E0-4F64-8805-25CA574A95DF"), TypeLibType((short) 4288)]
+	[ComImport, Guid("6AB71FDB-A1E0-4F64-8805-25CA574A95DF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface IPlaylistTaskPx
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -73,7 +73,7 @@ namespace RCEngineLib
 	/// Submit comes last in both the slot order and the DispIds. A caller would set the disc and
 	/// track fields before calling it.
 	/// </summary>
-	[ComImport, Guid("05928F55-B7D1-4E35-AD79-9332A6C88135"), TypeLibType((short) 4288)]
+	[ComImport, Guid("05928F55-B7D1-4E35-AD79-9332A6C88135"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface ISubmitDiscPx
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -100,7 +100,7 @@ namespace RCEngineLib
 		void Submit();
 	}
 
-	[ComImport, Guid("DC09E79C-E607-4A28-8111-80517FA60915"), TypeLibType((short) 4288)]
+	[ComImport, Guid("DC09E79C-E607-4A28-8111-80517FA60915"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface ITrackPx
 	{
 		/// <summary>
@@ -128,7 +128,7 @@ namespace RCEngineLib
 	/// be created with new, which activates the coclass by this Guid. Calls are served only through
 	/// the listed interfaces.
 	/// </summary>
-	[ComImport, ClassInterface((short) 0), Guid("2380C050-9119-4B3F-9379-9236CCD2EC48"), TypeLibType((short) 2)]
+	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("2380C050-9119-4B3F-9379-9236CCD2EC48"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class InsertMediaTaskPxClass : IInsertMediaTaskPx, InsertMediaTaskPx
 	{
 		/// <summary>
@@ -143,7 +143,7 @@ namespace RCEngineLib
 	/// The lDisc arguments index into the component's matched-disc list. Range checks happen
 	/// natively, if at all.
 	/// </summary>
-	[ComImport, Guid("373F413B-2DC5-4CA1-A6B2-C9D18316B07D"), TypeLibType((short) 2), ClassInterface((short) 0)]
+	[ComImport, Guid("373F413B-2DC5-4CA1-A6B2-C9D18316B07D"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	public class MatchedDiscsClass : IMatchedDiscs, MatchedDiscs
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -269,7 +269,7 @@ namespace RCEngineLib
 	/// terminated by double nulls as the attribute format requires, so keep the trailing "\0\0"
 	/// when editing it.
 	/// </summary>
-	[ComImport, ClassInterface((short) 0), ComSourceInterfaces("RCEngineLib._IPlaylistTaskPxEvents\0\0"), TypeLibType((short) 2), Guid("5F96054A-5201-4584-83AA-AE8425033DCA")]
+	[ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("RCEngineLib._IPlaylistTaskPxEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("5F96054A-5201-4584-83AA-AE8425033DCA")]
 	public class PlaylistTaskPxClass : IPlaylistTaskPx, PlaylistTaskPx, _IPlaylistTaskPxEvents_Event
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

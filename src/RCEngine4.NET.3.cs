@@ -44,7 +44,7 @@ namespace RCEngineLib
     /// IDispatch.Invoke by DispId; renumbering a DispId breaks delivery even if the method name
     /// stays the same.
     /// </summary>
-    [Guid("417FA26A-2079-42FF-BD96-2F092495562F"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("417FA26A-2079-42FF-BD96-2F092495562F"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IEnginePxEvents
     {
         /// <summary>
@@ -85,7 +85,7 @@ namespace RCEngineLib
     /// The event sources stay dispatch-only, so parameter order and types here must match what the
     /// engine passes, because IDispatch calls are not checked at compile time.
     /// </summary>
-    [Guid("34FC98D9-398F-4E00-80C7-B094637DFC48"), ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [Guid("34FC98D9-398F-4E00-80C7-B094637DFC48"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IExtractTrackTaskPxEvents
     {
         /// <summary>
@@ -104,7 +104,7 @@ namespace RCEngineLib
     [ComVisible(false)]
     public delegate void _IExtractTrackTaskPxEvents_OnFileReplaceEventHandler([In, MarshalAs(UnmanagedType.BStr)] string FilePath, [In] int numberOfCollisions, out RCEngineLib.ReplaceResultType replacetype);
 
-    [Guid("D28766AA-4AF1-44C3-83B9-E1CA60DB3EB2"), ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [Guid("D28766AA-4AF1-44C3-83B9-E1CA60DB3EB2"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IFileContainerPxEvents
     {
         /// <summary>
@@ -118,7 +118,7 @@ namespace RCEngineLib
     [ComVisible(false)]
     public delegate void _IFileContainerPxEvents_OnReplaceEventHandler([In, MarshalAs(UnmanagedType.Interface)] RCEngineLib.FileInfoPx existingFile, [In, MarshalAs(UnmanagedType.BStr)] string SourcePath, [In] bool multiFiles, out RCEngineLib.ReplaceResultType result);
 
-    [Guid("537719AD-C8E3-4FF1-93E0-7D6CF83C16DF"), ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [Guid("537719AD-C8E3-4FF1-93E0-7D6CF83C16DF"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IPlaylistTaskPxEvents
     {
         /// <summary>

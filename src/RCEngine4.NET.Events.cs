@@ -9,7 +9,7 @@ namespace RCEngineLib
     /// caller's += to the event providers. Each event interface's Guid is the IID its provider
     /// asks FindConnectionPoint for; members and DispIds follow the order of its sink helper.
     /// </summary>
-    [Guid("0B828D30-0C24-4451-A114-148067C89F48"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("0B828D30-0C24-4451-A114-148067C89F48"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDataDiscTaskPxEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -106,7 +106,7 @@ namespace RCEngineLib
     [ComVisible(false)]
     public delegate void _IDataDiscTaskPxEvents_OnSaveToPathErrorEventHandler([In] int a, [In, MarshalAs(UnmanagedType.BStr)] string b, out int c);
 
-    [Guid("81F14A5F-9003-49BE-9DE6-9F8008206A7B"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("81F14A5F-9003-49BE-9DE6-9F8008206A7B"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDiscTaskPxEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -156,7 +156,7 @@ namespace RCEngineLib
     [ComVisible(false)]
     public delegate void _IDiscTaskPxEvents_OnPreEndEventHandler([In] RCEngineLib.ProjectResultType nResult);
 
-    [Guid("D073B50B-16C0-4AB3-95B2-BB6936E23768"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("D073B50B-16C0-4AB3-95B2-BB6936E23768"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IAudioTaskPxEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -206,7 +206,7 @@ namespace RCEngineLib
     [ComVisible(false)]
     public delegate void _IAudioTaskPxEvents_OnNormalizeCancelledEventHandler();
 
-    [Guid("B839C28E-E8FD-424D-A610-8F72AAC3D705"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("B839C28E-E8FD-424D-A610-8F72AAC3D705"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICreateFloppyImageTaskEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -216,7 +216,7 @@ namespace RCEngineLib
     [ComVisible(false)]
     public delegate void _ICreateFloppyImageTaskEvents_OnProgressEventHandler([In] int totalSize, [In] int bytesRemaining, out bool cancel);
 
-    [Guid("1467FB1E-AE93-4E55-BB87-D5FA77F9EDED"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("1467FB1E-AE93-4E55-BB87-D5FA77F9EDED"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDirectDiscCopyTaskPxEvents
     {
     }
