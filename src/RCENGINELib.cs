@@ -5,7 +5,7 @@ namespace RCEngineLib
 	using System;
 
 	/// <summary>
-	/// TypeLibType 4288 is FDispatchable | FNonExtensible | FDual. Without an InterfaceType
+	/// The interface is dual, non-extensible and dispatchable. Without an InterfaceType
 	/// attribute, calls go through the vtable, so members must stay in the component's slot order.
 	/// Reordering or inserting methods shifts every later slot and calls the wrong native function.
 	/// </summary>
@@ -124,9 +124,8 @@ namespace RCEngineLib
 	}
 
 	/// <summary>
-	/// ClassInterface 0 is ClassInterfaceType.None, and TypeLibType 2 is FCanCreate. The class can
-	/// be created with new, which activates the coclass by this Guid. Calls are served only through
-	/// the listed interfaces.
+	/// The class can be created with new, which activates the coclass by this Guid. It has no
+	/// class interface, so calls are served only through the listed interfaces.
 	/// </summary>
 	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("2380C050-9119-4B3F-9379-9236CCD2EC48"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class InsertMediaTaskPxClass : IInsertMediaTaskPx, InsertMediaTaskPx

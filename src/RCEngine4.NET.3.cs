@@ -40,7 +40,7 @@ namespace RCEngineLib
     public delegate void _IEnginePxEvents_OnRescannedForDrivesEventHandler();
 
     /// <summary>
-    /// InterfaceType 2 is InterfaceIsIDispatch, so the engine raises these events through
+    /// The interface is dispatch-only, so the engine raises these events through
     /// IDispatch.Invoke by DispId; renumbering a DispId breaks delivery even if the method name
     /// stays the same.
     /// </summary>
