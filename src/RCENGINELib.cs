@@ -85,7 +85,7 @@ namespace RCEngineLib
 		[DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void SetTrackArtist([In] int lTrack, [In, MarshalAs(UnmanagedType.BStr)] string bstrArtist);
 		[DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void SetTrackTitle([In] int lTrack, [In, MarshalAs(UnmanagedType.BStr)] string bstrArtist);
+		void SetTrackTitle([In] int lTrack, [In, MarshalAs(UnmanagedType.BStr)] string bstrTitle);
 		[DispId(6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		int GetGenreCount();
 		/// <summary>
